@@ -1,0 +1,21 @@
+namespace Bellelia.Core.Interop {
+	using System;
+	using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_vx_media_completion_type {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_vx_media_completion_type(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_vx_media_completion_type() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_vx_media_completion_type obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
