@@ -1,0 +1,43 @@
+using System;
+using System.Threading;
+using Bellelia.Core.Interop;
+using Xunit;
+
+public class MessagePumpTests
+{
+    [Fact]
+    public void RunOnceRepeatsWhileAHandlerDidWork()
+    {
+        int calls = 0;
+        RunLoop handler = (ref bool didWork) => didWork = ++calls < 3;
+        MessagePump.Instance.MainLoopRun += handler;
+        try
+        {
+            MessagePump.Instance.RunOnce();
+            Assert.Equal(3, calls);
+            MessagePump.Instance.RunUntil(() => calls >= 5);
+            Assert.Equal(5, calls);
+        }
+        finally
+        {
+            MessagePump.Instance.MainLoopRun -= handler;
+        }
+    }
+
+    [Fact]
+    public void RunAnswersWhetherTheHandleWasSet()
+    {
+        using var handle = new ManualResetEvent(false);
+        RunLoop handler = (ref bool didWork) => handle.Set();
+        Assert.False(MessagePump.Run(handle, TimeSpan.FromMilliseconds(50)));
+        MessagePump.Instance.MainLoopRun += handler;
+        try
+        {
+            Assert.True(MessagePump.Run(handle, TimeSpan.FromSeconds(5)));
+        }
+        finally
+        {
+            MessagePump.Instance.MainLoopRun -= handler;
+        }
+    }
+}
