@@ -43,7 +43,7 @@ static field *fld(msg *m, const char *name) {
   return m->fields = f;
 }
 
-static char *dup(const char *s) { return s ? strdup(s) : NULL; }
+static char *copy(const char *s) { return s ? strdup(s) : NULL; }
 
 static msg *msg_new(int kind) {
   msg *m = calloc(1, sizeof *m);
@@ -69,8 +69,8 @@ int CSharp_SWIG_get(void) { return 1; }
 
 #define MSG(c) void CSharp_delete_##c(msg *m) { msg_free(m); } msg *CSharp_##c##_SWIGUpcast(msg *m) { return m; }
 #define REQ(c) MSG(c) msg *CSharp_new_##c(void) { return msg_new(msg_request); }
-#define STR_GET(c, f) char *CSharp_##c##_Get##f(msg *m) { return dup(fld(m, #f)->s); }
-#define STR_SET(c, f) void CSharp_##c##_Set##f(msg *m, const char *v) { field *x = fld(m, #f); free(x->s); x->s = dup(v); }
+#define STR_GET(c, f) char *CSharp_##c##_Get##f(msg *m) { return copy(fld(m, #f)->s); }
+#define STR_SET(c, f) void CSharp_##c##_Set##f(msg *m, const char *v) { field *x = fld(m, #f); free(x->s); x->s = copy(v); }
 #define INT_GET(c, f) int CSharp_##c##_Get##f(msg *m) { return (int)fld(m, #f)->i; }
 #define INT_SET(c, f) void CSharp_##c##_Set##f(msg *m, int v) { fld(m, #f)->i = v; }
 #define UINT_GET(c, f) unsigned CSharp_##c##_Get##f(msg *m) { return (unsigned)fld(m, #f)->i; }
@@ -384,8 +384,8 @@ typedef struct device {
 } device;
 
 device *CSharp_get_device(int idx, device **devices) { return devices ? devices[idx] : NULL; }
-char *CSharp_get_device_id(device *d) { return d ? dup(d->id) : NULL; }
-char *CSharp_get_device_name(device *d) { return d ? dup(d->name) : NULL; }
+char *CSharp_get_device_id(device *d) { return d ? copy(d->id) : NULL; }
+char *CSharp_get_device_name(device *d) { return d ? copy(d->name) : NULL; }
 
 /* log lines: the live Callbacks objects, newest first */
 typedef void (*log_fn)(int level, const char *source, const char *message);

@@ -29,6 +29,7 @@ public class MessagePumpTests
     {
         using var handle = new ManualResetEvent(false);
         RunLoop handler = (ref bool didWork) => handle.Set();
+        Assert.False(MessagePump.Run(null, TimeSpan.FromMilliseconds(50)));
         Assert.False(MessagePump.Run(handle, TimeSpan.FromMilliseconds(50)));
         MessagePump.Instance.MainLoopRun += handler;
         try
