@@ -41,4 +41,20 @@ public class MessagePumpTests
             MessagePump.Instance.MainLoopRun -= handler;
         }
     }
+
+    [Fact]
+    public void RunAnswersTrueForAnAutoResetHandleThatWasSet()
+    {
+        using var handle = new AutoResetEvent(false);
+        RunLoop handler = (ref bool didWork) => handle.Set();
+        MessagePump.Instance.MainLoopRun += handler;
+        try
+        {
+            Assert.True(MessagePump.Run(handle, TimeSpan.FromSeconds(5)));
+        }
+        finally
+        {
+            MessagePump.Instance.MainLoopRun -= handler;
+        }
+    }
 }

@@ -73,10 +73,11 @@ namespace Bellelia.Core.Interop
 		public static bool Run( WaitHandle handle, TimeSpan until )
 		{
 			DateTime then = DateTime.Now + until;
-			Instance.RunUntil( new LoopDone( delegate() { return IsDone( handle, then ); } ) );
+			bool signalled = false;
+			Instance.RunUntil( new LoopDone( delegate() { signalled = IsDone( handle, DateTime.MaxValue ); return signalled || IsDone( null, then ); } ) );
 			
 			if ( handle != null )
-				return handle.WaitOne( 0, false );
+				return signalled;
 			return false;
 		}
 	}
