@@ -28,29 +28,15 @@ public class MessagePumpTests
     public void RunAnswersWhetherTheHandleWasSet()
     {
         using var handle = new ManualResetEvent(false);
-        RunLoop handler = (ref bool didWork) => handle.Set();
+        using var autoReset = new AutoResetEvent(false);
+        RunLoop handler = (ref bool didWork) => { handle.Set(); autoReset.Set(); };
         Assert.False(MessagePump.Run(null, TimeSpan.FromMilliseconds(50)));
         Assert.False(MessagePump.Run(handle, TimeSpan.FromMilliseconds(50)));
         MessagePump.Instance.MainLoopRun += handler;
         try
         {
             Assert.True(MessagePump.Run(handle, TimeSpan.FromSeconds(5)));
-        }
-        finally
-        {
-            MessagePump.Instance.MainLoopRun -= handler;
-        }
-    }
-
-    [Fact]
-    public void RunAnswersTrueForAnAutoResetHandleThatWasSet()
-    {
-        using var handle = new AutoResetEvent(false);
-        RunLoop handler = (ref bool didWork) => handle.Set();
-        MessagePump.Instance.MainLoopRun += handler;
-        try
-        {
-            Assert.True(MessagePump.Run(handle, TimeSpan.FromSeconds(5)));
+            Assert.True(MessagePump.Run(autoReset, TimeSpan.FromSeconds(5)));
         }
         finally
         {
