@@ -476,9 +476,9 @@ static void random_chars(char out[13]) {
   unsigned char r[12];
   if (getrandom(r, sizeof r, 0) != sizeof r)
     abort();
-  for (int k = 0; k < 12; k++)
-    out[k] = chars[r[k] % 36];
-  out[12] = 0;
+  for (size_t k = 0; k < sizeof r; k++)
+    out[k] = chars[r[k] % (sizeof chars - 1)];
+  out[sizeof r] = 0;
 }
 
 char *CSharp_get_random_user_id(const char *prefix) {
