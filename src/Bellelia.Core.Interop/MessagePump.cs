@@ -76,9 +76,7 @@ namespace Bellelia.Core.Interop
 			bool signalled = false;
 			Instance.RunUntil( new LoopDone( delegate() { signalled = IsDone( handle, DateTime.MaxValue ); return signalled || IsDone( null, then ); } ) );
 			
-			if ( handle != null )
-				return signalled;
-			return false;
+			return signalled;
 		}
 	}
 }
